@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace VeldaBex.PortalService.Dtos.Options
+{
+    public class EmailResendOptions
+    {
+        public List<int> Ids { get; set; }
+    }
+}
