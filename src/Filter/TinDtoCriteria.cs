@@ -1,4 +1,3 @@
-using VeldaBex.PortalService.Domain.BusinessRules;
 
 namespace VeldaBex.PortalService.Dtos.Filter
 {

@@ -1,5 +1,4 @@
 using VeldaBex.Common.Utilities.Enums;
-using VeldaBex.PortalService.Domain.BusinessRules;
 using static VeldaBex.Common.Utilities.Extensions.CoreExtensions;
 
 namespace VeldaBex.PortalService.Dtos.Filter
