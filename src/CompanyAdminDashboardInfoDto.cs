@@ -2,20 +2,20 @@ using System.Collections.Generic;
 
 namespace VeldaBex.PortalService.Dtos;
 /// <summary>
-/// Dashboard counts; the per-country list is private, so serializers leave it out.
+/// Dashboard counts: the subscriber totals and the subscribers of each country.
 /// </summary>
 public class CompanyAdminDashboardInfoDto
 {
     public int SubscribedUsers { get; set; }
     public int SubscribedUsersThisMonth { get; set; }
-    private List<UsersPerCountryDto> UsersPerCountryDto { get; set; }
+    public List<UsersPerCountryDto> UsersPerCountryDto { get; set; }
 }
 
 /// <summary>
-/// Country entry with a subscriber count; the count is private, so it is not serialized.
+/// Country entry with its subscriber count.
 /// </summary>
 public class UsersPerCountryDto : VatCountryDto
 {
-    private int SubscribedUsers { get; set; }
+    public int SubscribedUsers { get; set; }
 
 }
