@@ -1,3 +1,4 @@
+using Newtonsoft.Json;
 using VeldaBex.Common.Utilities.Enums;
 using static VeldaBex.Common.Utilities.Extensions.CoreExtensions;
 
@@ -62,12 +63,13 @@ namespace VeldaBex.PortalService.Dtos.Filter
             set { _registrationNumber = value.TrimRegexLineBreaksWhiteSpaces(); }
         }
 
+        [JsonProperty(ObjectCreationHandling = ObjectCreationHandling.Replace)]
         public IEnumerable<string?>? RegistrationNumbers
         {
             get { return _registrationNumbers; }
             // The projection is lazy, so trimming runs each time the sequence is enumerated.
-            // Assigning null here throws, because Select is called on the value itself.
-            set { _registrationNumbers = value.Select(regnumber => regnumber.TrimRegexLineBreaksWhiteSpaces()); }
+            // Null stays null, meaning no filter on registration numbers.
+            set { _registrationNumbers = value?.Select(regnumber => regnumber.TrimRegexLineBreaksWhiteSpaces()); }
         }
         public string? UserRole
         {

@@ -134,6 +134,7 @@ public class JobTests
         Assert.Equal(("org1", "mp2", "1234", "Acme  Ltd", "Company Admin"),
             (criteria.OrgId, criteria.MpId, criteria.RegistrationNumber, criteria.Name, criteria.UserRole));
         Assert.Equal(new[] { "123", "45" }, criteria.RegistrationNumbers);
+        Assert.Equal(new[] { "12" }, Bind<OrganizationDtoCriteria>("""{"registrationNumbers":[" 1 2 "]}""").RegistrationNumbers);
 
         var search = new OrganizationDtoCriteriaNew { OrganizationName = " ", OrganizationVAT = " DE 12\n34 " };
         Assert.Equal(("", "DE1234"), (search.OrganizationName, search.OrganizationVAT));

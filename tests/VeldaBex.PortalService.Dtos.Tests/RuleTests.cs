@@ -33,14 +33,15 @@ public class RuleTests
     }
 
     [Fact]
-    public void RegistrationNumbersAreStrippedOnEnumerationAndRefuseNull()
+    public void RegistrationNumbersAreStrippedOnEnumerationAndKeepNull()
     {
         var source = new List<string?> { " 1 2 " };
         var criteria = new OrganizationDtoCriteria { RegistrationNumbers = source };
         source.Add(" 3\n4 ");
         Assert.Equal(new[] { "12", "34" }, criteria.RegistrationNumbers);
 
-        Assert.Throws<ArgumentNullException>(() => criteria.RegistrationNumbers = null);
+        criteria.RegistrationNumbers = null;
+        Assert.Null(criteria.RegistrationNumbers);
     }
 
     [Fact]
