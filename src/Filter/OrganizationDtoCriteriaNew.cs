@@ -11,7 +11,7 @@ public class OrganizationDtoCriteriaNew
 {
     private string? _organizationName = null;
     private string? _organizationVAT = null;
-    private string? _countyIds = null;
+    private string? _countryIds = null;
     private string? _cPVIds = null;
     private string? _customerCategoryCodes { get; set; } = null;
     public string? OrganizationName
@@ -31,8 +31,8 @@ public class OrganizationDtoCriteriaNew
     }
     public string? CountryIds
     {
-        get { return _countyIds; }
-        set { _countyIds = value; }
+        get { return _countryIds; }
+        set { _countryIds = value; }
     }
     public string? CPVIds
     {
